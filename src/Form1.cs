@@ -245,7 +245,7 @@ namespace LibraryIconChanger
                 {
                     // The display name is the file name without folder and extension. For example,
                     // "…\Libraries\Music.library-ms" becomes "Music".
-                    listBox1.Items.Add(s.Replace(path + "\\", "").Replace(".library-ms", ""));
+                    listBox1.Items.Add(Path.GetFileNameWithoutExtension(s));
                     listBox1.Items[index].ImageIndex = index;
                     index++;
                 }
@@ -260,6 +260,7 @@ namespace LibraryIconChanger
         }
         void AddLog(string Log)
         {
+            Console.WriteLine(Log);
         }
 
 
