@@ -20,6 +20,7 @@ namespace LibraryIconChanger.Tests
         public readonly string AppData;
         public readonly string Libraries;
         public static readonly string Ico = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "placeholder.ico");
+        public static readonly string Dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "imageres.dll");
         Form1 form;
 
         public Desk()
@@ -55,9 +56,14 @@ namespace LibraryIconChanger.Tests
             return (T)form.Controls.Find(name, true).Single();
         }
 
-        public void Select(string listView, int index)
+        public void Select(string listView, string item)
         {
-            Find<ListView>(listView).Items[index].Selected = true;
+            Find<ListView>(listView).Items.Cast<ListViewItem>().Single(i => i.Text == item).Selected = true;
+        }
+
+        public string[] Items(string listView)
+        {
+            return Find<ListView>(listView).Items.Cast<ListViewItem>().Select(i => i.Text).ToArray();
         }
 
         /// <summary>Raises a control's event (Click, KeyUp) as the user's action would.</summary>

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -18,7 +19,7 @@ namespace LibraryIconChanger.Tests
                 Assert.Empty(desk.Start());
 
                 ListView list = desk.Find<ListView>("listBox1");
-                Assert.Equal(new[] { "Music", "Pictures" }, list.Items.Cast<ListViewItem>().Select(i => i.Text).OrderBy(t => t));
+                Assert.Equal(new[] { "Music", "Pictures" }, desk.Items("listBox1").OrderBy(t => t));
                 Assert.Equal(2, list.SmallImageList.Images.Count);
                 Assert.Equal(new[] { 0, 1 }, list.Items.Cast<ListViewItem>().Select(i => i.ImageIndex));
             }
@@ -31,7 +32,7 @@ namespace LibraryIconChanger.Tests
             {
                 string music = desk.Library("Music", Desk.Ico);
                 desk.Start();
-                desk.Select("listBox1", 0);
+                desk.Select("listBox1", "Music");
 
                 Assert.Equal(new[] { "Open" }, desk.Click("btnAddNewIcon", Desk.Ico));
 
@@ -40,7 +41,7 @@ namespace LibraryIconChanger.Tests
                 Assert.StartsWith(desk.AppData + @"\LibrariIcon\", copy);
                 Assert.Equal(File.ReadAllBytes(Desk.Ico), File.ReadAllBytes(copy));
                 Assert.Equal(new[] { "<libraryDescription>", "<isLibraryPinned>true</isLibraryPinned>", lines[2], "</libraryDescription>" }, lines);
-                Assert.Single(desk.Find<ListView>("listBox1").Items);
+                Assert.Equal(new[] { "Music" }, desk.Items("listBox1"));
             }
         }
 
@@ -66,6 +67,123 @@ namespace LibraryIconChanger.Tests
                 desk.Start();
 
                 Assert.Equal(new[] { "About" }, desk.Click("label1"));
+            }
+        }
+
+        [Fact]
+        public void Start_shows_default_icons_and_icons_inside_other_dlls()
+        {
+            using (var desk = new Desk())
+            {
+                string other = Path.Combine(desk.AppData, "my icons", "other.dll");
+                Directory.CreateDirectory(Path.GetDirectoryName(other));
+                File.Copy(Desk.Dll, other);
+                desk.Library("Music", "imageres.dll,-1004");
+                desk.Library("Other", other + ",2");
+                desk.Library("Videos", null);
+
+                Assert.Empty(desk.Start());
+
+                ListView list = desk.Find<ListView>("listBox1");
+                Assert.Equal(new[] { "Music", "Other", "Videos" }, desk.Items("listBox1").OrderBy(t => t));
+                Assert.Equal(3, list.SmallImageList.Images.Count);
+            }
+        }
+
+        [Fact]
+        public void Restore_default_icon_writes_the_default_of_each_library_name()
+        {
+            using (var desk = new Desk())
+            {
+                var defaults = new Dictionary<string, string> { { "Bilder", "-1003" }, { "Videos", "-1005" }, { "Documents", "-1002" }, { "Musik", "-1004" }, { "Other", "-1001" } };
+                foreach (string name in defaults.Keys)
+                    desk.Library(name, Desk.Ico);
+                desk.Start();
+
+                foreach (var library in defaults)
+                {
+                    desk.Select("listBox1", library.Key);
+
+                    Assert.Empty(desk.Click("btnRemoveIcon"));
+
+                    Assert.Equal("<iconReference>imageres.dll," + library.Value + "</iconReference>", File.ReadAllLines(Path.Combine(desk.Libraries, library.Key + ".library-ms"))[2]);
+                    Assert.Equal(5, desk.Find<ListView>("listBox1").SmallImageList.Images.Count);
+                }
+            }
+        }
+
+        [Fact]
+        public void Restore_default_icon_without_a_library_says_so_and_changes_nothing()
+        {
+            using (var desk = new Desk())
+            {
+                string music = desk.Library("Music", Desk.Ico);
+                desk.Start();
+
+                Assert.Equal(new[] { "Please, select a library and click 'restore default icon'" }, desk.Click("btnRemoveIcon"));
+                Assert.Equal(Desk.Ico, File.ReadAllLines(music)[2].Replace("<iconReference>", "").Replace("</iconReference>", ""));
+            }
+        }
+
+        [Fact]
+        public void Icon_list_follows_the_path_box()
+        {
+            using (var desk = new Desk())
+            {
+                desk.Start();
+                Assert.Equal(new[] { "0", "1", "2", "3", "4" }, desk.Items("listViewIcons"));
+
+                MaskedTextBox path = desk.Find<MaskedTextBox>("maskedTextBox1");
+                path.Text = "imageres.dl";
+                Desk.Raise(path, "OnKeyUp", new KeyEventArgs(Keys.L));
+                Assert.Empty(desk.Items("listViewIcons"));
+            }
+        }
+
+        [Fact]
+        public void Select_dll_lists_the_icons_of_the_chosen_file()
+        {
+            using (var desk = new Desk())
+            {
+                desk.Start();
+                desk.Find<MaskedTextBox>("maskedTextBox1").Text = "";
+
+                Assert.Equal(new[] { "Open" }, desk.Click("SelectDLL", Desk.Dll));
+
+                Assert.Equal(Desk.Dll, desk.Find<MaskedTextBox>("maskedTextBox1").Text);
+                Assert.Equal(new[] { "0", "1", "2", "3", "4" }, desk.Items("listViewIcons"));
+            }
+        }
+
+        [Fact]
+        public void Select_icon_from_dll_points_the_selected_library_at_it()
+        {
+            using (var desk = new Desk())
+            {
+                string music = desk.Library("Music", Desk.Ico);
+                desk.Start();
+                desk.Select("listBox1", "Music");
+                desk.Select("listViewIcons", "3");
+
+                Assert.Empty(desk.Click("btnAdddllIcon"));
+
+                Assert.Equal(new[] { "<libraryDescription>", "<isLibraryPinned>true</isLibraryPinned>", "<iconReference>imageres.dll,3</iconReference>", "</libraryDescription>" }, File.ReadAllLines(music));
+                Assert.Single(desk.Find<ListView>("listBox1").SmallImageList.Images);
+            }
+        }
+
+        [Fact]
+        public void Select_icon_from_dll_without_an_icon_says_so_and_changes_nothing()
+        {
+            using (var desk = new Desk())
+            {
+                string music = desk.Library("Music", Desk.Ico);
+                string before = File.ReadAllText(music);
+                desk.Start();
+                desk.Select("listBox1", "Music");
+
+                Assert.Equal(new[] { "Please select a dll and a library first" }, desk.Click("btnAdddllIcon"));
+                Assert.Equal(before, File.ReadAllText(music));
             }
         }
     }
