@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -115,6 +116,12 @@ namespace LibraryIconChanger.Tests
                 timer.Dispose();
             }
             return said;
+        }
+
+        /// <summary>The ids of the running processes named explorer, but for those given.</summary>
+        public static int[] Explorers(params int[] but)
+        {
+            return Process.GetProcessesByName("explorer").Select(p => p.Id).Except(but).ToArray();
         }
 
         static IEnumerable<Control> Descendants(Control control)

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -184,6 +185,34 @@ namespace LibraryIconChanger.Tests
 
                 Assert.Equal(new[] { "Please select a dll and a library first" }, desk.Click("btnAdddllIcon"));
                 Assert.Equal(before, File.ReadAllText(music));
+            }
+        }
+
+        [Fact]
+        public void View_changes_ends_explorer_and_starts_it_again()
+        {
+            using (var desk = new Desk())
+            using (Process old = Process.Start("explorer"))
+            {
+                desk.Start();
+
+                Assert.Empty(desk.Click("button2"));
+
+                Assert.True(old.WaitForExit(5000));
+                Process.GetProcessById(Desk.Explorers(old.Id).Single()).Kill();
+            }
+        }
+
+        [Fact]
+        public void Libraries_link_starts_explorer()
+        {
+            using (var desk = new Desk())
+            {
+                desk.Start();
+
+                Assert.Empty(desk.Click("label2"));
+
+                Process.GetProcessById(Desk.Explorers().Single()).Kill();
             }
         }
     }
