@@ -55,7 +55,7 @@ namespace LibraryIconChanger.Tests
                 string before = File.ReadAllText(music);
                 desk.Start();
 
-                Assert.Contains("Please, select a library and choose a icon", desk.Click("btnAddNewIcon", Desk.Ico));
+                Assert.Equal(new[] { "Open", "Please, select a library and choose a icon" }, desk.Click("btnAddNewIcon", Desk.Ico));
                 Assert.Equal(before, File.ReadAllText(music));
             }
         }
@@ -119,10 +119,11 @@ namespace LibraryIconChanger.Tests
             using (var desk = new Desk())
             {
                 string music = desk.Library("Music", Desk.Ico);
+                string before = File.ReadAllText(music);
                 desk.Start();
 
                 Assert.Equal(new[] { "Please, select a library and click 'restore default icon'" }, desk.Click("btnRemoveIcon"));
-                Assert.Equal(Desk.Ico, File.ReadAllLines(music)[2].Replace("<iconReference>", "").Replace("</iconReference>", ""));
+                Assert.Equal(before, File.ReadAllText(music));
             }
         }
 
@@ -147,11 +148,14 @@ namespace LibraryIconChanger.Tests
             using (var desk = new Desk())
             {
                 desk.Start();
-                desk.Find<MaskedTextBox>("maskedTextBox1").Text = "";
+                MaskedTextBox path = desk.Find<MaskedTextBox>("maskedTextBox1");
+                path.Text = "";
+                Desk.Raise(path, "OnKeyUp", new KeyEventArgs(Keys.Back));
+                Assert.Empty(desk.Items("listViewIcons"));
 
                 Assert.Equal(new[] { "Open" }, desk.Click("SelectDLL", Desk.Dll));
 
-                Assert.Equal(Desk.Dll, desk.Find<MaskedTextBox>("maskedTextBox1").Text);
+                Assert.Equal(Desk.Dll, path.Text);
                 Assert.Equal(new[] { "0", "1", "2", "3", "4" }, desk.Items("listViewIcons"));
             }
         }
