@@ -25,6 +25,8 @@ namespace LibraryIconChanger
         public static extern int DwmExtendFrameIntoClientArea(IntPtr hWnd, ref MARGINS pMarInset);
         [DllImport("Shell32.dll")]
         public static extern int ExtractIconEx(string libName, int iconIndex, IntPtr[] largeIcon, IntPtr[] smallIcon, int nIcons);
+        [DllImport("user32.dll")]
+        public static extern bool DestroyIcon(IntPtr hIcon);
         /// <summary>
         /// Every ExtractIconEx call in this form sizes its arrays with this value and requests that
         /// many icons.
@@ -96,6 +98,7 @@ namespace LibraryIconChanger
                     }
                 }
 
+                listViewIcons.LargeImageList?.Dispose();
                 listViewIcons.LargeImageList = ilist;
 
                 index = 0;
@@ -186,7 +189,8 @@ namespace LibraryIconChanger
                         {
                             // Succeeds only for a plain image path such as a copied .ico. A
                             // "file,index" reference throws and falls through to ExtractIconEx.
-                            Image img = Image.FromFile(lIconLocation);
+                            // The image is read from memory, so the file is not kept locked.
+                            Image img = Image.FromStream(new MemoryStream(File.ReadAllBytes(lIconLocation)));
                             ilist.Images.Add(img);
                         }
                         catch
@@ -202,6 +206,8 @@ namespace LibraryIconChanger
                                 ExtractIconEx(lIconLocation.Split(',')[0].Replace(" ", ""), Convert.ToInt32(lIconLocation.Split(',')[1]), bIcons, sIcons, numIcons);
                                 Icon ico = Icon.FromHandle(sIcons[0]);
                                 ilist.Images.Add(ico);
+                                DestroyIcon(bIcons[0]);
+                                DestroyIcon(sIcons[0]);
                             }
                             catch
                             {
@@ -213,6 +219,8 @@ namespace LibraryIconChanger
                                     ExtractIconEx(lIconLocation.Split(',')[0], Convert.ToInt32(lIconLocation.Split(',')[1]), bIcons, sIcons, numIcons);
                                     Icon ico = Icon.FromHandle(bIcons[0]);
                                     ilist.Images.Add(ico);
+                                    DestroyIcon(bIcons[0]);
+                                    DestroyIcon(sIcons[0]);
                                 }
                                 catch 
                                 {
@@ -225,6 +233,8 @@ namespace LibraryIconChanger
                                     ExtractIconEx(@"imageres.dll", -1001, bIcons, sIcons, numIcons);
                                     Icon ico = Icon.FromHandle(sIcons[0]);
                                     ilist.Images.Add(ico);
+                                    DestroyIcon(bIcons[0]);
+                                    DestroyIcon(sIcons[0]);
                                 }
                             }
 
@@ -236,6 +246,7 @@ namespace LibraryIconChanger
                    
                 }
 
+                listBox1.SmallImageList?.Dispose();
                 listBox1.SmallImageList = ilist;
 
 
@@ -446,6 +457,9 @@ namespace LibraryIconChanger
                 Icon.FromHandle(bIcons[0]);
 
                 Image imageBitmap = ico.ToBitmap();
+                imageBitmap.Dispose();
+                DestroyIcon(sIcons[0]);
+                DestroyIcon(bIcons[0]);
 
 
 
@@ -507,7 +521,10 @@ namespace LibraryIconChanger
                     // throws, and the catch retries with the other array.
                     ExtractIconEx(dll, Convert.ToInt32(Index), sIcons, bIcons, numIcons);
 
-                    ico = Icon.FromHandle(sIcons[0]);
+                    // The clone owns its own handle, so both extracted handles are destroyed.
+                    ico = (Icon)Icon.FromHandle(sIcons[0]).Clone();
+                    DestroyIcon(sIcons[0]);
+                    DestroyIcon(bIcons[0]);
                 }
                 catch
                 {
@@ -517,7 +534,9 @@ namespace LibraryIconChanger
 
                     ExtractIconEx(dll, Convert.ToInt32(Index), sIcons, bIcons, numIcons);
 
-                    ico = Icon.FromHandle(bIcons[0]);
+                    ico = (Icon)Icon.FromHandle(bIcons[0]).Clone();
+                    DestroyIcon(sIcons[0]);
+                    DestroyIcon(bIcons[0]);
                 }
             }
             catch
