@@ -312,13 +312,17 @@ namespace LibraryIconChanger
 
                     Random random = new Random();
                     string newFile = random.Next(0, 1000).ToString();
+                    // Draws again while the name is taken, so no other library's icon is overwritten.
+                    while (File.Exists(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\LibrariIcon\" + newFile + ".ico"))
+                    {
+                        newFile = random.Next(0, 1000).ToString();
+                    }
 
                     foreach (String file in openFileDialog1.FileNames)
                     {
                         InFile = file;
                     }
-                    // With the default single-select dialog, FileNames has one entry. The copy
-                    // overwrites any existing file with the same random name in 0–999.
+                    // With the default single-select dialog, FileNames has one entry.
                     File.Copy(InFile, Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\LibrariIcon\" + newFile + ".ico", true);
 
                     StreamWriter SW = new StreamWriter(Files[listBox1.SelectedIndices[0]]);
@@ -343,9 +347,13 @@ namespace LibraryIconChanger
 
 
                 }
-                catch
+                catch (ArgumentOutOfRangeException)
                 {
                     MessageBox.Show("Please, select a library and choose a icon", "7LiBraryIconsChanger", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message, "Exeption thrown", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
         }
