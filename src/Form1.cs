@@ -633,13 +633,19 @@ namespace LibraryIconChanger
         {
             System.Diagnostics.Process p = new System.Diagnostics.Process();
 
-            // Ends every process named explorer, then starts a new one so the rewritten library
-            // files are shown.
+            // Ends every process named explorer that it may end (another session's is left
+            // running), then starts a new one so the rewritten library files are shown.
             foreach (System.Diagnostics.Process pa in System.Diagnostics.Process.GetProcesses())
             {
                 if (pa.ProcessName == "explorer")
                 {
-                    pa.Kill();
+                    try
+                    {
+                        pa.Kill();
+                    }
+                    catch
+                    {
+                    }
                 }
             }
 

@@ -4,6 +4,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
@@ -22,6 +23,8 @@ namespace LibraryIconChanger.Tests
         public static readonly string Ico = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "placeholder.ico");
         public static readonly string Dll = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "imageres.dll");
         Form1 form;
+        Process othersShell;
+        int othersExplorer;
 
         public Desk()
         {
@@ -123,6 +126,40 @@ namespace LibraryIconChanger.Tests
             return Process.GetProcessesByName("explorer").Select(p => p.Id).Except(but).ToArray();
         }
 
+        /// <summary>Starts an explorer as another user, as another session's runs; returns its id.</summary>
+        public int OthersExplorer()
+        {
+            string explorer = Path.Combine(root, "explorer");
+            File.Copy(Environment.GetEnvironmentVariable("PATH").Split(':').Select(folder => Path.Combine(folder, "explorer")).First(File.Exists), explorer);
+            // The shell waits for the explorer, so that it is reaped once it is ended.
+            othersShell = Process.Start(new ProcessStartInfo("sh", "-c \"setpriv --reuid=nobody --regid=nogroup --clear-groups '" + explorer + "' & echo $!; wait\"") { RedirectStandardOutput = true, UseShellExecute = false });
+            string[] said = { othersShell.StandardOutput.ReadLine(), othersShell.StandardOutput.ReadLine() };
+            return othersExplorer = int.Parse(said.Single(line => line.All(char.IsDigit)));
+        }
+
+        [DllImport("libc")]
+        static extern int capget(int[] header, int[] data);
+        [DllImport("libc")]
+        static extern int capset(int[] header, int[] data);
+
+        /// <summary>Runs act without the right to end other users' processes (CAP_KILL), as a user who is not root.</summary>
+        public static void WithoutKillRights(Action act)
+        {
+            int[] header = { 0x20080522, 0 }, data = new int[6];
+            capget(header, data);
+            data[0] &= ~(1 << 5);
+            capset(header, data);
+            try
+            {
+                act();
+            }
+            finally
+            {
+                data[0] |= 1 << 5;
+                capset(header, data);
+            }
+        }
+
         static IEnumerable<Control> Descendants(Control control)
         {
             return control.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Descendants(c)));
@@ -131,6 +168,11 @@ namespace LibraryIconChanger.Tests
         public void Dispose()
         {
             form?.Dispose();
+            if (othersShell != null)
+            {
+                Process.GetProcessById(othersExplorer).Kill();
+                othersShell.WaitForExit();
+            }
             Directory.Delete(root, true);
         }
     }

@@ -198,12 +198,14 @@ namespace LibraryIconChanger.Tests
             using (var desk = new Desk())
             using (Process old = Process.Start("explorer"))
             {
+                int others = desk.OthersExplorer();
                 desk.Start();
 
-                Assert.Empty(desk.Click("button2"));
+                Desk.WithoutKillRights(() => Assert.Empty(desk.Click("button2")));
 
                 Assert.True(old.WaitForExit(5000));
-                Process.GetProcessById(Desk.Explorers(old.Id).Single()).Kill();
+                Assert.Contains(others, Desk.Explorers());
+                Process.GetProcessById(Desk.Explorers(old.Id, others).Single()).Kill();
             }
         }
 
