@@ -9,17 +9,17 @@ namespace LibraryIconChanger
         private System.Windows.Forms.Button btnAddNewIcon;
         private System.Windows.Forms.Button btnRemoveIcon;
         private System.Windows.Forms.Button btnAdddllIcon;
-        private System.Windows.Forms.MaskedTextBox maskedTextBox1;
-        private System.Windows.Forms.GroupBox groupBox1;
+        private System.Windows.Forms.MaskedTextBox maskedTextBoxDll;
+        private System.Windows.Forms.GroupBox groupBoxDllIcon;
         private System.Windows.Forms.Button SelectDLL;
-        private System.Windows.Forms.ListView listBox1;
+        private System.Windows.Forms.ListView listViewLibraries;
         private System.Windows.Forms.Panel panel1;
         private System.Windows.Forms.ListView listViewIcons;
         private System.Windows.Forms.Panel panel3;
-        private System.Windows.Forms.GroupBox groupBox2;
-        private System.Windows.Forms.Button button2;
-        private System.Windows.Forms.Label label1;
-        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.GroupBox groupBoxLibraries;
+        private System.Windows.Forms.Button btnViewChanges;
+        private System.Windows.Forms.Label labelAbout;
+        private System.Windows.Forms.Label labelLibraries;
 
         /// <summary>
         /// Verwendete Ressourcen bereinigen.
@@ -46,21 +46,21 @@ namespace LibraryIconChanger
             this.btnAddNewIcon = new System.Windows.Forms.Button();
             this.btnRemoveIcon = new System.Windows.Forms.Button();
             this.btnAdddllIcon = new System.Windows.Forms.Button();
-            this.maskedTextBox1 = new System.Windows.Forms.MaskedTextBox();
-            this.groupBox1 = new System.Windows.Forms.GroupBox();
+            this.maskedTextBoxDll = new System.Windows.Forms.MaskedTextBox();
+            this.groupBoxDllIcon = new System.Windows.Forms.GroupBox();
             this.SelectDLL = new System.Windows.Forms.Button();
             this.listViewIcons = new System.Windows.Forms.ListView();
-            this.listBox1 = new System.Windows.Forms.ListView();
+            this.listViewLibraries = new System.Windows.Forms.ListView();
             this.panel1 = new System.Windows.Forms.Panel();
             this.panel3 = new System.Windows.Forms.Panel();
-            this.groupBox2 = new System.Windows.Forms.GroupBox();
-            this.label2 = new System.Windows.Forms.Label();
-            this.label1 = new System.Windows.Forms.Label();
-            this.button2 = new System.Windows.Forms.Button();
-            this.groupBox1.SuspendLayout();
+            this.groupBoxLibraries = new System.Windows.Forms.GroupBox();
+            this.labelLibraries = new System.Windows.Forms.Label();
+            this.labelAbout = new System.Windows.Forms.Label();
+            this.btnViewChanges = new System.Windows.Forms.Button();
+            this.groupBoxDllIcon.SuspendLayout();
             this.panel1.SuspendLayout();
             this.panel3.SuspendLayout();
-            this.groupBox2.SuspendLayout();
+            this.groupBoxLibraries.SuspendLayout();
             this.SuspendLayout();
             // 
             // btnAddNewIcon
@@ -94,28 +94,28 @@ namespace LibraryIconChanger
             this.btnAdddllIcon.UseVisualStyleBackColor = true;
             this.btnAdddllIcon.Click += new System.EventHandler(this.btnAdddllIcon_Click);
             // 
-            // maskedTextBox1
+            // maskedTextBoxDll
             // 
-            this.maskedTextBox1.Location = new System.Drawing.Point(6, 13);
-            this.maskedTextBox1.Name = "maskedTextBox1";
-            this.maskedTextBox1.Size = new System.Drawing.Size(284, 20);
-            this.maskedTextBox1.TabIndex = 8;
-            this.maskedTextBox1.Text = "imageres.dll";
-            this.maskedTextBox1.KeyUp += new System.Windows.Forms.KeyEventHandler(this.maskedTextBox1_KeyUp);
+            this.maskedTextBoxDll.Location = new System.Drawing.Point(6, 13);
+            this.maskedTextBoxDll.Name = "maskedTextBoxDll";
+            this.maskedTextBoxDll.Size = new System.Drawing.Size(284, 20);
+            this.maskedTextBoxDll.TabIndex = 8;
+            this.maskedTextBoxDll.Text = "imageres.dll";
+            this.maskedTextBoxDll.KeyUp += new System.Windows.Forms.KeyEventHandler(this.maskedTextBoxDll_KeyUp);
             // 
-            // groupBox1
+            // groupBoxDllIcon
             // 
-            this.groupBox1.BackColor = System.Drawing.Color.White;
-            this.groupBox1.Controls.Add(this.SelectDLL);
-            this.groupBox1.Controls.Add(this.listViewIcons);
-            this.groupBox1.Controls.Add(this.maskedTextBox1);
-            this.groupBox1.Controls.Add(this.btnAdddllIcon);
-            this.groupBox1.Location = new System.Drawing.Point(109, 86);
-            this.groupBox1.Name = "groupBox1";
-            this.groupBox1.Size = new System.Drawing.Size(319, 466);
-            this.groupBox1.TabIndex = 13;
-            this.groupBox1.TabStop = false;
-            this.groupBox1.Text = "DLL Icon";
+            this.groupBoxDllIcon.BackColor = System.Drawing.Color.White;
+            this.groupBoxDllIcon.Controls.Add(this.SelectDLL);
+            this.groupBoxDllIcon.Controls.Add(this.listViewIcons);
+            this.groupBoxDllIcon.Controls.Add(this.maskedTextBoxDll);
+            this.groupBoxDllIcon.Controls.Add(this.btnAdddllIcon);
+            this.groupBoxDllIcon.Location = new System.Drawing.Point(109, 86);
+            this.groupBoxDllIcon.Name = "groupBoxDllIcon";
+            this.groupBoxDllIcon.Size = new System.Drawing.Size(319, 466);
+            this.groupBoxDllIcon.TabIndex = 13;
+            this.groupBoxDllIcon.TabStop = false;
+            this.groupBoxDllIcon.Text = "DLL Icon";
             // 
             // SelectDLL
             // 
@@ -136,16 +136,16 @@ namespace LibraryIconChanger
             this.listViewIcons.TabIndex = 16;
             this.listViewIcons.UseCompatibleStateImageBehavior = false;
             // 
-            // listBox1
+            // listViewLibraries
             // 
-            this.listBox1.BackColor = System.Drawing.Color.White;
-            this.listBox1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.listBox1.Location = new System.Drawing.Point(6, 25);
-            this.listBox1.Name = "listBox1";
-            this.listBox1.Size = new System.Drawing.Size(387, 175);
-            this.listBox1.TabIndex = 15;
-            this.listBox1.UseCompatibleStateImageBehavior = false;
-            this.listBox1.View = System.Windows.Forms.View.SmallIcon;
+            this.listViewLibraries.BackColor = System.Drawing.Color.White;
+            this.listViewLibraries.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.listViewLibraries.Location = new System.Drawing.Point(6, 25);
+            this.listViewLibraries.Name = "listViewLibraries";
+            this.listViewLibraries.Size = new System.Drawing.Size(387, 175);
+            this.listViewLibraries.TabIndex = 15;
+            this.listViewLibraries.UseCompatibleStateImageBehavior = false;
+            this.listViewLibraries.View = System.Windows.Forms.View.SmallIcon;
             // 
             // panel1
             // 
@@ -159,60 +159,60 @@ namespace LibraryIconChanger
             // panel3
             // 
             this.panel3.BackColor = System.Drawing.Color.Orange;
-            this.panel3.Controls.Add(this.groupBox1);
+            this.panel3.Controls.Add(this.groupBoxDllIcon);
             this.panel3.Location = new System.Drawing.Point(196, 151);
             this.panel3.Name = "panel3";
             this.panel3.Size = new System.Drawing.Size(70, 71);
             this.panel3.TabIndex = 3;
             // 
-            // groupBox2
+            // groupBoxLibraries
             // 
-            this.groupBox2.Controls.Add(this.label2);
-            this.groupBox2.Controls.Add(this.label1);
-            this.groupBox2.Controls.Add(this.listBox1);
-            this.groupBox2.Controls.Add(this.button2);
-            this.groupBox2.Controls.Add(this.btnAddNewIcon);
-            this.groupBox2.Controls.Add(this.btnRemoveIcon);
-            this.groupBox2.Location = new System.Drawing.Point(1, 2);
-            this.groupBox2.Name = "groupBox2";
-            this.groupBox2.Size = new System.Drawing.Size(399, 237);
-            this.groupBox2.TabIndex = 17;
-            this.groupBox2.TabStop = false;
-            this.groupBox2.Text = "Libraries";
+            this.groupBoxLibraries.Controls.Add(this.labelLibraries);
+            this.groupBoxLibraries.Controls.Add(this.labelAbout);
+            this.groupBoxLibraries.Controls.Add(this.listViewLibraries);
+            this.groupBoxLibraries.Controls.Add(this.btnViewChanges);
+            this.groupBoxLibraries.Controls.Add(this.btnAddNewIcon);
+            this.groupBoxLibraries.Controls.Add(this.btnRemoveIcon);
+            this.groupBoxLibraries.Location = new System.Drawing.Point(1, 2);
+            this.groupBoxLibraries.Name = "groupBoxLibraries";
+            this.groupBoxLibraries.Size = new System.Drawing.Size(399, 237);
+            this.groupBoxLibraries.TabIndex = 17;
+            this.groupBoxLibraries.TabStop = false;
+            this.groupBoxLibraries.Text = "Libraries";
             // 
-            // label2
+            // labelLibraries
             // 
-            this.label2.AutoSize = true;
-            this.label2.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.label2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Underline, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label2.Location = new System.Drawing.Point(313, 9);
-            this.label2.Name = "label2";
-            this.label2.Size = new System.Drawing.Size(46, 13);
-            this.label2.TabIndex = 17;
-            this.label2.Text = "Libraries";
-            this.label2.Click += new System.EventHandler(this.label2_Click);
+            this.labelLibraries.AutoSize = true;
+            this.labelLibraries.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.labelLibraries.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Underline, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelLibraries.Location = new System.Drawing.Point(313, 9);
+            this.labelLibraries.Name = "labelLibraries";
+            this.labelLibraries.Size = new System.Drawing.Size(46, 13);
+            this.labelLibraries.TabIndex = 17;
+            this.labelLibraries.Text = "Libraries";
+            this.labelLibraries.Click += new System.EventHandler(this.labelLibraries_Click);
             // 
-            // label1
+            // labelAbout
             // 
-            this.label1.AutoSize = true;
-            this.label1.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.label1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Underline, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label1.Location = new System.Drawing.Point(362, 9);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(35, 13);
-            this.label1.TabIndex = 16;
-            this.label1.Text = "About";
-            this.label1.Click += new System.EventHandler(this.label1_Click);
+            this.labelAbout.AutoSize = true;
+            this.labelAbout.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.labelAbout.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Underline, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelAbout.Location = new System.Drawing.Point(362, 9);
+            this.labelAbout.Name = "labelAbout";
+            this.labelAbout.Size = new System.Drawing.Size(35, 13);
+            this.labelAbout.TabIndex = 16;
+            this.labelAbout.Text = "About";
+            this.labelAbout.Click += new System.EventHandler(this.labelAbout_Click);
             // 
-            // button2
+            // btnViewChanges
             // 
-            this.button2.Location = new System.Drawing.Point(303, 206);
-            this.button2.Name = "button2";
-            this.button2.Size = new System.Drawing.Size(90, 25);
-            this.button2.TabIndex = 4;
-            this.button2.Text = "View changes";
-            this.button2.UseVisualStyleBackColor = true;
-            this.button2.Click += new System.EventHandler(this.button2_Click);
+            this.btnViewChanges.Location = new System.Drawing.Point(303, 206);
+            this.btnViewChanges.Name = "btnViewChanges";
+            this.btnViewChanges.Size = new System.Drawing.Size(90, 25);
+            this.btnViewChanges.TabIndex = 4;
+            this.btnViewChanges.Text = "View changes";
+            this.btnViewChanges.UseVisualStyleBackColor = true;
+            this.btnViewChanges.Click += new System.EventHandler(this.btnViewChanges_Click);
             // 
             // Form1
             // 
@@ -220,7 +220,7 @@ namespace LibraryIconChanger
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.White;
             this.ClientSize = new System.Drawing.Size(402, 242);
-            this.Controls.Add(this.groupBox2);
+            this.Controls.Add(this.groupBoxLibraries);
             this.Controls.Add(this.panel1);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
@@ -229,12 +229,12 @@ namespace LibraryIconChanger
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "7LiBraryIconsChanger";
             this.Load += new System.EventHandler(this.Form1_Load);
-            this.groupBox1.ResumeLayout(false);
-            this.groupBox1.PerformLayout();
+            this.groupBoxDllIcon.ResumeLayout(false);
+            this.groupBoxDllIcon.PerformLayout();
             this.panel1.ResumeLayout(false);
             this.panel3.ResumeLayout(false);
-            this.groupBox2.ResumeLayout(false);
-            this.groupBox2.PerformLayout();
+            this.groupBoxLibraries.ResumeLayout(false);
+            this.groupBoxLibraries.PerformLayout();
             this.ResumeLayout(false);
 
         }

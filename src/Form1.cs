@@ -53,7 +53,7 @@ namespace LibraryIconChanger
         private void IconsAdding()
         {
    
-                // The icon list is rebuilt from the path currently in maskedTextBox1.
+                // The icon list is rebuilt from the path currently in maskedTextBoxDll.
                 listViewIcons.Clear();
                 List<string> lIconIndex = new List<string>();
                 ImageList ilist = new ImageList();
@@ -67,7 +67,7 @@ namespace LibraryIconChanger
                 // listed.
                 while (exitLoop == true)
                 {
-                    Icon ico = LoadIco(maskedTextBox1.Text, index);
+                    Icon ico = LoadIco(maskedTextBoxDll.Text, index);
                     if (ico != null)
                     {
                         ilist.Images.Add(ico);
@@ -85,7 +85,7 @@ namespace LibraryIconChanger
                 index = -2;
                 while (exitLoop == true)
                 {
-                    Icon ico = LoadIco(maskedTextBox1.Text, index);
+                    Icon ico = LoadIco(maskedTextBoxDll.Text, index);
                     if (ico != null)
                     {
                         ilist.Images.Add(ico);
@@ -136,12 +136,12 @@ namespace LibraryIconChanger
 
             // LoadUp is called again after every change, so the list, its columns and Files are
             // rebuilt from scratch each time.
-            listBox1.Items.Clear();
-            listBox1.Clear();
-            listBox1.View = View.Details;
+            listViewLibraries.Items.Clear();
+            listViewLibraries.Clear();
+            listViewLibraries.View = View.Details;
             Files = new List<string>();
   
-                listBox1.Columns.Add("Libraries");
+                listViewLibraries.Columns.Add("Libraries");
                 ImageList ilist = new ImageList();
 
             try
@@ -157,7 +157,7 @@ namespace LibraryIconChanger
 
                 AddLog("Search for files");
 
-                // Files, ilist and listBox1 items are filled in the same order. Every library file
+                // Files, ilist and listViewLibraries items are filled in the same order. Every library file
                 // must add exactly one image, or the image indices and SelectedIndices-to-Files
                 // lookups shift.
                 foreach (string s in Directory.GetFiles(path))
@@ -246,8 +246,8 @@ namespace LibraryIconChanger
                    
                 }
 
-                listBox1.SmallImageList?.Dispose();
-                listBox1.SmallImageList = ilist;
+                listViewLibraries.SmallImageList?.Dispose();
+                listViewLibraries.SmallImageList = ilist;
 
 
                 AddLog("Add Librarie names to list");
@@ -256,12 +256,12 @@ namespace LibraryIconChanger
                 {
                     // The display name is the file name without folder and extension. For example,
                     // "…\Libraries\Music.library-ms" becomes "Music".
-                    listBox1.Items.Add(Path.GetFileNameWithoutExtension(s));
-                    listBox1.Items[index].ImageIndex = index;
+                    listViewLibraries.Items.Add(Path.GetFileNameWithoutExtension(s));
+                    listViewLibraries.Items[index].ImageIndex = index;
                     index++;
                 }
 
-                listBox1.AutoResizeColumns(ColumnHeaderAutoResizeStyle.ColumnContent);
+                listViewLibraries.AutoResizeColumns(ColumnHeaderAutoResizeStyle.ColumnContent);
             }
             catch (Exception ex)
             {
@@ -297,7 +297,7 @@ namespace LibraryIconChanger
                     // Throws when no library is selected, which the catch reports as the selection
                     // message. The whole file is read into memory first because the StreamWriter
                     // below truncates the same path when it opens.
-                    StreamReader SR = new StreamReader(Files[listBox1.SelectedIndices[0]]);
+                    StreamReader SR = new StreamReader(Files[listViewLibraries.SelectedIndices[0]]);
                     List<string> data = new List<string>();
 
                     while (!SR.EndOfStream)
@@ -325,7 +325,7 @@ namespace LibraryIconChanger
                     // With the default single-select dialog, FileNames has one entry.
                     File.Copy(InFile, Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\LibrariIcon\" + newFile + ".ico", true);
 
-                    StreamWriter SW = new StreamWriter(Files[listBox1.SelectedIndices[0]]);
+                    StreamWriter SW = new StreamWriter(Files[listViewLibraries.SelectedIndices[0]]);
 
                     // Drops every existing iconReference line and writes the new one right after
                     // the isLibraryPinned line. A file without that line ends up with no
@@ -377,7 +377,7 @@ namespace LibraryIconChanger
                 bool exe = true;
                 try
                 {
-                    selectedIndex = listBox1.SelectedIndices[0];
+                    selectedIndex = listViewLibraries.SelectedIndices[0];
                 }
                 catch
                 {
@@ -397,7 +397,7 @@ namespace LibraryIconChanger
                     SR.Close();
                     SR.Dispose();
 
-                    StreamWriter SW = new StreamWriter(Files[listBox1.SelectedIndices[0]]);
+                    StreamWriter SW = new StreamWriter(Files[listViewLibraries.SelectedIndices[0]]);
                     foreach (string d in Data)
                     {
                         if (!d.Contains("<iconReference>"))
@@ -409,19 +409,19 @@ namespace LibraryIconChanger
                                     // Matches on the lower-cased display name, covering English
                                     // and German library names. Any other name gets the -1001
                                     // entry.
-                                    if (listBox1.Items[listBox1.SelectedIndices[0]].ToString().ToLower().Contains("pictures") || listBox1.Items[listBox1.SelectedIndices[0]].ToString().ToLower().Contains("bilder"))
+                                    if (listViewLibraries.Items[listViewLibraries.SelectedIndices[0]].ToString().ToLower().Contains("pictures") || listViewLibraries.Items[listViewLibraries.SelectedIndices[0]].ToString().ToLower().Contains("bilder"))
                                     {
                                         SW.WriteLine("<iconReference>imageres.dll,-1003</iconReference>");
                                     }
-                                    else if (listBox1.Items[listBox1.SelectedIndices[0]].ToString().ToLower().Contains("videos"))
+                                    else if (listViewLibraries.Items[listViewLibraries.SelectedIndices[0]].ToString().ToLower().Contains("videos"))
                                     {
                                         SW.WriteLine("<iconReference>imageres.dll,-1005</iconReference>");
                                     }
-                                    else if (listBox1.Items[listBox1.SelectedIndices[0]].ToString().ToLower().Contains("documents") || listBox1.Items[listBox1.SelectedIndices[0]].ToString().ToLower().Contains("dokumente"))
+                                    else if (listViewLibraries.Items[listViewLibraries.SelectedIndices[0]].ToString().ToLower().Contains("documents") || listViewLibraries.Items[listViewLibraries.SelectedIndices[0]].ToString().ToLower().Contains("dokumente"))
                                     {
                                         SW.WriteLine("<iconReference>imageres.dll,-1002</iconReference>");
                                     }
-                                    else if (listBox1.Items[listBox1.SelectedIndices[0]].ToString().ToLower().Contains("music") || listBox1.Items[listBox1.SelectedIndices[0]].ToString().ToLower().Contains("musik"))
+                                    else if (listViewLibraries.Items[listViewLibraries.SelectedIndices[0]].ToString().ToLower().Contains("music") || listViewLibraries.Items[listViewLibraries.SelectedIndices[0]].ToString().ToLower().Contains("musik"))
                                     {
                                         SW.WriteLine("<iconReference>imageres.dll,-1004</iconReference>");
                                     }
@@ -458,7 +458,7 @@ namespace LibraryIconChanger
 
                 // Throws when no icon or no library is selected, which leads to the message in the
                 // catch. The item text is the index string set in IconsAdding.
-                ExtractIconEx(maskedTextBox1.Text, Convert.ToInt32(listViewIcons.SelectedItems[0].Text), sIcons, bIcons, numIcons);
+                ExtractIconEx(maskedTextBoxDll.Text, Convert.ToInt32(listViewIcons.SelectedItems[0].Text), sIcons, bIcons, numIcons);
 
                 Icon ico = Icon.FromHandle(sIcons[0]);
 
@@ -472,7 +472,7 @@ namespace LibraryIconChanger
 
 
                 List<string> Data = new List<string>();
-                StreamReader SR = new StreamReader(Files[listBox1.SelectedIndices[0]]);
+                StreamReader SR = new StreamReader(Files[listViewLibraries.SelectedIndices[0]]);
 
                 while (!SR.EndOfStream)
                 {
@@ -483,12 +483,12 @@ namespace LibraryIconChanger
 
                 // Removes a .ico in the icon folder named after the selected library's display
                 // name, if one exists.
-                if (File.Exists(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\LibrariIcon\" + listBox1.Items[listBox1.SelectedIndices[0]].Text + ".ico"))
+                if (File.Exists(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\LibrariIcon\" + listViewLibraries.Items[listViewLibraries.SelectedIndices[0]].Text + ".ico"))
                 {
-                    File.Delete(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\LibrariIcon\" + listBox1.Items[listBox1.SelectedIndices[0]].Text + ".ico");
+                    File.Delete(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\LibrariIcon\" + listViewLibraries.Items[listViewLibraries.SelectedIndices[0]].Text + ".ico");
                 }
 
-                StreamWriter SW = new StreamWriter(Files[listBox1.SelectedIndices[0]]);
+                StreamWriter SW = new StreamWriter(Files[listViewLibraries.SelectedIndices[0]]);
                 foreach (string d in Data)
                 {
                     if (!d.Contains("<iconReference>"))
@@ -498,7 +498,7 @@ namespace LibraryIconChanger
                         if (d.Contains("<isLibraryPinned>"))
                         {
                             // Writes the same "file,index" form that LoadUp splits on the comma.
-                            SW.WriteLine("<iconReference>" + maskedTextBox1.Text + "," + Convert.ToInt32(listViewIcons.SelectedItems[0].Text) + "</iconReference>");
+                            SW.WriteLine("<iconReference>" + maskedTextBoxDll.Text + "," + Convert.ToInt32(listViewIcons.SelectedItems[0].Text) + "</iconReference>");
                         }
                     }
                 }
@@ -563,7 +563,7 @@ namespace LibraryIconChanger
         /// Reloads after every key release, so partial paths are tried too. Their failures are
         /// swallowed here.
         /// </summary>
-        private void maskedTextBox1_KeyUp(object sender, System.Windows.Forms.KeyEventArgs e)
+        private void maskedTextBoxDll_KeyUp(object sender, System.Windows.Forms.KeyEventArgs e)
         {
             try
             {
@@ -613,7 +613,7 @@ namespace LibraryIconChanger
                     }
 
                     // Setting the text does not raise KeyUp, so the icons are reloaded explicitly.
-                    maskedTextBox1.Text = InFile;
+                    maskedTextBoxDll.Text = InFile;
 
                     IconsAdding();
                 }
@@ -629,7 +629,7 @@ namespace LibraryIconChanger
 
         }
 
-        private void button2_Click(object sender, EventArgs e)
+        private void btnViewChanges_Click(object sender, EventArgs e)
         {
             System.Diagnostics.Process p = new System.Diagnostics.Process();
 
@@ -660,7 +660,7 @@ namespace LibraryIconChanger
             f2.ShowDialog();
         }
 
-        private void label2_Click(object sender, EventArgs e)
+        private void labelLibraries_Click(object sender, EventArgs e)
         {
             System.Diagnostics.Process p = new System.Diagnostics.Process();
             p.StartInfo.UseShellExecute = true;
@@ -668,7 +668,7 @@ namespace LibraryIconChanger
             p.Start();
         }
 
-        private void label1_Click(object sender, EventArgs e)
+        private void labelAbout_Click(object sender, EventArgs e)
         {
             Form2 f2 = new Form2();
             f2.ShowDialog();

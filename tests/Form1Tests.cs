@@ -19,8 +19,8 @@ namespace LibraryIconChanger.Tests
 
                 Assert.Empty(desk.Start());
 
-                ListView list = desk.Find<ListView>("listBox1");
-                Assert.Equal(new[] { "Music", "Pictures" }, desk.Items("listBox1").OrderBy(t => t));
+                ListView list = desk.Find<ListView>("listViewLibraries");
+                Assert.Equal(new[] { "Music", "Pictures" }, desk.Items("listViewLibraries").OrderBy(t => t));
                 Assert.Equal(2, list.SmallImageList.Images.Count);
                 Assert.Equal(new[] { 0, 1 }, list.Items.Cast<ListViewItem>().Select(i => i.ImageIndex));
             }
@@ -33,7 +33,7 @@ namespace LibraryIconChanger.Tests
             {
                 string music = desk.Library("Music", Desk.Ico);
                 desk.Start();
-                desk.Select("listBox1", "Music");
+                desk.Select("listViewLibraries", "Music");
 
                 Assert.Equal(new[] { "Open" }, desk.Click("btnAddNewIcon", Desk.Ico));
 
@@ -42,7 +42,7 @@ namespace LibraryIconChanger.Tests
                 Assert.StartsWith(desk.AppData + @"\LibrariIcon\", copy);
                 Assert.Equal(File.ReadAllBytes(Desk.Ico), File.ReadAllBytes(copy));
                 Assert.Equal(new[] { "<libraryDescription>", "<isLibraryPinned>true</isLibraryPinned>", lines[2], "</libraryDescription>" }, lines);
-                Assert.Equal(new[] { "Music" }, desk.Items("listBox1"));
+                Assert.Equal(new[] { "Music" }, desk.Items("listViewLibraries"));
             }
         }
 
@@ -67,7 +67,7 @@ namespace LibraryIconChanger.Tests
             {
                 desk.Start();
 
-                Assert.Equal(new[] { "About" }, desk.Click("label1"));
+                Assert.Equal(new[] { "About" }, desk.Click("labelAbout"));
             }
         }
 
@@ -85,8 +85,8 @@ namespace LibraryIconChanger.Tests
 
                 Assert.Empty(desk.Start());
 
-                ListView list = desk.Find<ListView>("listBox1");
-                Assert.Equal(new[] { "Music", "Other", "Videos" }, desk.Items("listBox1").OrderBy(t => t));
+                ListView list = desk.Find<ListView>("listViewLibraries");
+                Assert.Equal(new[] { "Music", "Other", "Videos" }, desk.Items("listViewLibraries").OrderBy(t => t));
                 Assert.Equal(3, list.SmallImageList.Images.Count);
             }
         }
@@ -103,12 +103,12 @@ namespace LibraryIconChanger.Tests
 
                 foreach (var library in defaults)
                 {
-                    desk.Select("listBox1", library.Key);
+                    desk.Select("listViewLibraries", library.Key);
 
                     Assert.Empty(desk.Click("btnRemoveIcon"));
 
                     Assert.Equal("<iconReference>imageres.dll," + library.Value + "</iconReference>", File.ReadAllLines(Path.Combine(desk.Libraries, library.Key + ".library-ms"))[2]);
-                    Assert.Equal(5, desk.Find<ListView>("listBox1").SmallImageList.Images.Count);
+                    Assert.Equal(5, desk.Find<ListView>("listViewLibraries").SmallImageList.Images.Count);
                 }
             }
         }
@@ -135,7 +135,7 @@ namespace LibraryIconChanger.Tests
                 desk.Start();
                 Assert.Equal(new[] { "0", "1", "2", "3", "4" }, desk.Items("listViewIcons"));
 
-                MaskedTextBox path = desk.Find<MaskedTextBox>("maskedTextBox1");
+                MaskedTextBox path = desk.Find<MaskedTextBox>("maskedTextBoxDll");
                 path.Text = "imageres.dl";
                 Desk.Raise(path, "OnKeyUp", new KeyEventArgs(Keys.L));
                 Assert.Empty(desk.Items("listViewIcons"));
@@ -148,7 +148,7 @@ namespace LibraryIconChanger.Tests
             using (var desk = new Desk())
             {
                 desk.Start();
-                MaskedTextBox path = desk.Find<MaskedTextBox>("maskedTextBox1");
+                MaskedTextBox path = desk.Find<MaskedTextBox>("maskedTextBoxDll");
                 path.Text = "";
                 Desk.Raise(path, "OnKeyUp", new KeyEventArgs(Keys.Back));
                 Assert.Empty(desk.Items("listViewIcons"));
@@ -167,13 +167,13 @@ namespace LibraryIconChanger.Tests
             {
                 string music = desk.Library("Music", Desk.Ico);
                 desk.Start();
-                desk.Select("listBox1", "Music");
+                desk.Select("listViewLibraries", "Music");
                 desk.Select("listViewIcons", "3");
 
                 Assert.Empty(desk.Click("btnAdddllIcon"));
 
                 Assert.Equal(new[] { "<libraryDescription>", "<isLibraryPinned>true</isLibraryPinned>", "<iconReference>imageres.dll,3</iconReference>", "</libraryDescription>" }, File.ReadAllLines(music));
-                Assert.Single(desk.Find<ListView>("listBox1").SmallImageList.Images);
+                Assert.Single(desk.Find<ListView>("listViewLibraries").SmallImageList.Images);
             }
         }
 
@@ -185,7 +185,7 @@ namespace LibraryIconChanger.Tests
                 string music = desk.Library("Music", Desk.Ico);
                 string before = File.ReadAllText(music);
                 desk.Start();
-                desk.Select("listBox1", "Music");
+                desk.Select("listViewLibraries", "Music");
 
                 Assert.Equal(new[] { "Please select a dll and a library first" }, desk.Click("btnAdddllIcon"));
                 Assert.Equal(before, File.ReadAllText(music));
@@ -201,7 +201,7 @@ namespace LibraryIconChanger.Tests
                 int others = desk.OthersExplorer();
                 desk.Start();
 
-                Desk.WithoutKillRights(() => Assert.Empty(desk.Click("button2")));
+                Desk.WithoutKillRights(() => Assert.Empty(desk.Click("btnViewChanges")));
 
                 Assert.True(old.WaitForExit(5000));
                 Assert.Contains(others, Desk.Explorers());
@@ -216,7 +216,7 @@ namespace LibraryIconChanger.Tests
             {
                 desk.Start();
 
-                Assert.Empty(desk.Click("label2"));
+                Assert.Empty(desk.Click("labelLibraries"));
 
                 Process.GetProcessById(Desk.Explorers().Single()).Kill();
             }
