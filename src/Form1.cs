@@ -449,8 +449,8 @@ namespace LibraryIconChanger
         private void btnAdddllIcon_Click(object sender, EventArgs e)
         {
           
-            IntPtr[] bIcons = new IntPtr[numIcons];
             IntPtr[] sIcons = new IntPtr[numIcons];
+            IntPtr[] bIcons = new IntPtr[numIcons];
 
             try
             {
@@ -458,16 +458,16 @@ namespace LibraryIconChanger
 
                 // Throws when no icon or no library is selected, which leads to the message in the
                 // catch. The item text is the index string set in IconsAdding.
-                ExtractIconEx(maskedTextBoxDll.Text, Convert.ToInt32(listViewIcons.SelectedItems[0].Text), sIcons, bIcons, numIcons);
+                ExtractIconEx(maskedTextBoxDll.Text, Convert.ToInt32(listViewIcons.SelectedItems[0].Text), bIcons, sIcons, numIcons);
 
-                Icon ico = Icon.FromHandle(sIcons[0]);
+                Icon ico = Icon.FromHandle(bIcons[0]);
 
-                Icon.FromHandle(bIcons[0]);
+                Icon.FromHandle(sIcons[0]);
 
                 Image imageBitmap = ico.ToBitmap();
                 imageBitmap.Dispose();
-                DestroyIcon(sIcons[0]);
                 DestroyIcon(bIcons[0]);
+                DestroyIcon(sIcons[0]);
 
 
 
@@ -520,31 +520,31 @@ namespace LibraryIconChanger
             {
                 try
                 {
-                    IntPtr[] bIcons = new IntPtr[numIcons];
                     IntPtr[] sIcons = new IntPtr[numIcons];
+                    IntPtr[] bIcons = new IntPtr[numIcons];
 
 
-                    // The array passed first receives the large icon, so sIcons here holds the
-                    // large one. If nothing is extracted the handle stays zero, Icon.FromHandle
-                    // throws, and the catch retries with the other array.
-                    ExtractIconEx(dll, Convert.ToInt32(Index), sIcons, bIcons, numIcons);
+                    // The array passed first receives the large icon. If nothing is extracted the
+                    // handle stays zero, Icon.FromHandle throws, and the catch retries with the
+                    // small one.
+                    ExtractIconEx(dll, Convert.ToInt32(Index), bIcons, sIcons, numIcons);
 
                     // The clone owns its own handle, so both extracted handles are destroyed.
-                    ico = (Icon)Icon.FromHandle(sIcons[0]).Clone();
-                    DestroyIcon(sIcons[0]);
+                    ico = (Icon)Icon.FromHandle(bIcons[0]).Clone();
                     DestroyIcon(bIcons[0]);
+                    DestroyIcon(sIcons[0]);
                 }
                 catch
                 {
-                    IntPtr[] bIcons = new IntPtr[numIcons];
                     IntPtr[] sIcons = new IntPtr[numIcons];
+                    IntPtr[] bIcons = new IntPtr[numIcons];
 
 
-                    ExtractIconEx(dll, Convert.ToInt32(Index), sIcons, bIcons, numIcons);
+                    ExtractIconEx(dll, Convert.ToInt32(Index), bIcons, sIcons, numIcons);
 
-                    ico = (Icon)Icon.FromHandle(bIcons[0]).Clone();
-                    DestroyIcon(sIcons[0]);
+                    ico = (Icon)Icon.FromHandle(sIcons[0]).Clone();
                     DestroyIcon(bIcons[0]);
+                    DestroyIcon(sIcons[0]);
                 }
             }
             catch
