@@ -464,8 +464,7 @@ namespace LibraryIconChanger
 
                 Icon.FromHandle(sIcons[0]);
 
-                Image imageBitmap = ico.ToBitmap();
-                imageBitmap.Dispose();
+                ico.ToBitmap().Dispose();
                 DestroyIcon(bIcons[0]);
                 DestroyIcon(sIcons[0]);
 
@@ -527,7 +526,7 @@ namespace LibraryIconChanger
                     // The array passed first receives the large icon. If nothing is extracted the
                     // handle stays zero, Icon.FromHandle throws, and the catch retries with the
                     // small one.
-                    ExtractIconEx(dll, Convert.ToInt32(Index), bIcons, sIcons, numIcons);
+                    ExtractIconEx(dll, Index, bIcons, sIcons, numIcons);
 
                     // The clone owns its own handle, so both extracted handles are destroyed.
                     ico = (Icon)Icon.FromHandle(bIcons[0]).Clone();
@@ -540,7 +539,7 @@ namespace LibraryIconChanger
                     IntPtr[] bIcons = new IntPtr[numIcons];
 
 
-                    ExtractIconEx(dll, Convert.ToInt32(Index), bIcons, sIcons, numIcons);
+                    ExtractIconEx(dll, Index, bIcons, sIcons, numIcons);
 
                     ico = (Icon)Icon.FromHandle(sIcons[0]).Clone();
                     DestroyIcon(bIcons[0]);
