@@ -60,12 +60,12 @@ namespace LibraryIconChanger
 
                 ilist.ImageSize = new Size(28, 28);
 
-                bool exitLoop = true;
+                bool continueLoop = true;
                 int index = 0;
 
                 // Walks positional indices from 0 until the first gap. Icons after a gap are never
                 // listed.
-                while (exitLoop == true)
+                while (continueLoop == true)
                 {
                     Icon ico = LoadIco(maskedTextBoxDll.Text, index);
                     if (ico != null)
@@ -76,14 +76,14 @@ namespace LibraryIconChanger
                     }
                     else
                     {
-                        exitLoop = false;
+                        continueLoop = false;
                     }
                 }
-                exitLoop = true;
+                continueLoop = true;
                 // A negative index asks ExtractIconEx for the icon by resource identifier. This
                 // loop walks -2, -3, … and stops at the first identifier with no icon.
                 index = -2;
-                while (exitLoop == true)
+                while (continueLoop == true)
                 {
                     Icon ico = LoadIco(maskedTextBoxDll.Text, index);
                     if (ico != null)
@@ -94,7 +94,7 @@ namespace LibraryIconChanger
                     }
                     else
                     {
-                        exitLoop = false;
+                        continueLoop = false;
                     }
                 }
 
@@ -374,18 +374,18 @@ namespace LibraryIconChanger
                 
                 int selectedIndex = -1;
 
-                bool exe = true;
+                bool librarySelected = true;
                 try
                 {
                     selectedIndex = listViewLibraries.SelectedIndices[0];
                 }
                 catch
                 {
-                    exe = false;
+                    librarySelected = false;
 
                     MessageBox.Show("Please, select a library and click 'restore default icon'", "7LiBraryIconsChanger", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
-                if (exe)
+                if (librarySelected)
                 {
                     List<string> Data = new List<string>();
                     StreamReader SR = new StreamReader(Files[selectedIndex]);
